@@ -1,0 +1,5 @@
+// Stand-in for the compiled Framework/Process.xaml workflow.
+namespace TellaRex.Framework {
+    public class Process : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the compiled Tests/InitAllApplicationsTestCase.xaml workflow.
+namespace TellaRex.Tests {
+    public class InitAllApplicationsTestCase : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the compiled Tests/InitAllSettingsTestCase.xaml workflow.
+namespace TellaRex.Tests {
+    public class InitAllSettingsTestCase : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the compiled Tests/ProcessTestCase.xaml workflow.
+namespace TellaRex.Tests {
+    public class ProcessTestCase : System.Activities.Activity {
+    }
+}

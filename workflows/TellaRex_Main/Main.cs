@@ -1,0 +1,5 @@
+// Stand-in for the compiled Main.xaml workflow.
+namespace TellaRex {
+    public class Main : System.Activities.Activity {
+    }
+}
